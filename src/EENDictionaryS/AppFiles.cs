@@ -1,0 +1,4 @@
+public static class AppFiles
+{
+	public const string PageFileName = "EENDictionaryS.html";
+}
