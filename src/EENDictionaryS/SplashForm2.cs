@@ -17,10 +17,10 @@ public sealed class SplashForm2 : Form
 	private bool fadingOut;
 	private int holdTicks;
 	public static bool isOpen;
-	public SplashForm2(int seconds, string msg)
+	public SplashForm2(int ticks, string msg)
 	{
 		InitializeComponent();
-		this.displayTicks = seconds;
+		this.displayTicks = ticks;
 		this.messageLabel.Text = msg;
 		SplashForm2.isOpen = true;
 	}
